@@ -2,6 +2,8 @@ using UnityEngine;
 
 // ReSharper disable once CheckNamespace
 public partial class scoreShow : MonoBehaviour {
+	public int div;
+	public int b;
 
 	public virtual void Main () {
 	

@@ -1,0 +1,10 @@
+new PrivacyPolicyLink().GoUrl();
+var links = new ProductLinks();
+links.GoUrl();
+links.GoUrliOS();
+links.GoUrlAnd();
+new RateAppLink().GoRate();
+var show = new scoreShow();
+show.div = int.Parse(args[1]);
+show.Score(int.Parse(args[0]));
+System.Console.WriteLine(show.b);
